@@ -184,4 +184,22 @@ namespace Selveno.Talraro.Cert
             }
         }
     }
+    // ---------------------------
+    /// <summary>
+    /// デバッガーへの出力 (System.Diagnostics.Debug)
+    /// </summary>
+    public class DebugTextWriter : TextWriter
+    {
+        public override Encoding Encoding => ExResources.UseEncoding;
+
+        public override void Write(String value)
+        {
+            System.Diagnostics.Debug.Write(value);
+        }
+
+        public override void WriteLine(String value)
+        {
+            System.Diagnostics.Debug.WriteLine(value);
+        }
+    }
 }
