@@ -28,6 +28,13 @@ namespace Selveno.Talraro.Cert.Tests
         }
 
         [Fact]
+        public void TheLibrarysOwnBuildDateIsItsBuildTime()
+        {
+            var built = FileEx.GetBuildDateTime(typeof(ExDebug).Assembly.Location);
+            Assert.InRange(built, DateTime.Now.AddDays(-1), DateTime.Now);
+        }
+
+        [Fact]
         public void AFileWithoutThePeSignatureEndsInEndOfStream()
         {
             var file = Path.GetTempFileName();
