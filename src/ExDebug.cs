@@ -55,6 +55,7 @@ namespace Selveno.Talraro.Cert
 
         private static MultiTextWriter _logWriter;
         private static StringBuilder _saveLog;
+        private static readonly object _writeLock = new object();
         public static bool Output;
 
         /// <summary>
@@ -175,7 +176,7 @@ namespace Selveno.Talraro.Cert
             if (_logWriter == null)
                 return;
             // Invoke blocks until the UI thread has written. With no box, or a disposed one, the
-            // write runs on the calling thread.
+            // write runs on the calling thread; the lock lets one write through at a time.
             if (DebugInfo != null && !DebugInfo.IsDisposed && DebugInfo.InvokeRequired)
             {
                 DebugInfo.Invoke(new MethodInvoker (ThreadDebugWrite));
@@ -187,7 +188,8 @@ namespace Selveno.Talraro.Cert
 //-------------------------------------
             void ThreadDebugWrite()
             {
-                WriteLog(text, line, addline, messageMode);
+                lock (_writeLock)
+                    WriteLog(text, line, addline, messageMode);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -75,6 +76,27 @@ namespace Selveno.Talraro.Cert.Tests
 
             Assert.Equal("debug" + NL + "both" + NL, console.ToString());
             Assert.Equal("", ExDebug.SaveLog.ToString());
+        }
+
+        [Fact]
+        public void LinesLoggedFromManyThreadsAtOnceAreAllSavedWhole()
+        {
+            var threads = new Thread[8];
+            for (int t = 0; t < threads.Length; t++)
+            {
+                threads[t] = new Thread(() =>
+                {
+                    for (int i = 0; i < 2000; i++)
+                        ExDebug.SetDebug("line");
+                });
+                threads[t].Start();
+            }
+            foreach (var thread in threads)
+                thread.Join();
+
+            string expected = new StringBuilder().Insert(0, "line" + NL, threads.Length * 2000).ToString();
+            Assert.Equal(expected, console.ToString());
+            Assert.Equal(expected, ExDebug.SaveLog.ToString());
         }
 
         [Fact]

@@ -77,9 +77,8 @@ namespace Selveno.Talraro.Cert.Utility
 
 
                     // BitConverter uses the machine byte order, which matches the little-endian
-                    // header on the usual Windows hardware; values above Int32.MaxValue come out
-                    // negative.
-                    int timeStamp = BitConverter.ToInt32(dataByteArray_2B_2B_4B_4B_4B_2B_2B.TimeDateStamp, 0);
+                    // header on the usual Windows hardware; the field is unsigned.
+                    uint timeStamp = BitConverter.ToUInt32(dataByteArray_2B_2B_4B_4B_4B_2B_2B.TimeDateStamp, 0);
 
                     var epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
