@@ -15,32 +15,32 @@ namespace Selveno.Talraro.Cert.Utility
             {
                 using (BinaryReader br = new BinaryReader(st))
                 {
-                    byte[] clrHeader_5Bytes_PE00 = new byte[] { 0x50, 0x45, 0x00, 0x00 };
-                    List<byte> byteCompleteMatch = new List<byte>();
+                    byte[] peSignature = new byte[] { 0x50, 0x45, 0x00, 0x00 };
+                    List<byte> window = new List<byte>();
                     // Slides a four-byte window through the file until it equals the signature; a
                     // file without it ends in an EndOfStreamException from ReadByte.
                     while (true)
                     {
-                        byteCompleteMatch.Add(br.ReadByte());
+                        window.Add(br.ReadByte());
 
-                        if (byteCompleteMatch.Count < clrHeader_5Bytes_PE00.Length)
+                        if (window.Count < peSignature.Length)
                         {
                             continue;
                         }
 
                         // Keeps only the last four bytes read, so the comparison always sees the
                         // newest window.
-                        while (clrHeader_5Bytes_PE00.Length < byteCompleteMatch.Count)
+                        while (peSignature.Length < window.Count)
                         {
-                            byteCompleteMatch.RemoveAt(0);
+                            window.RemoveAt(0);
                         }
 
-                        bool b1 = true;
-                        for (int headerCurrentIdx = 0; headerCurrentIdx < clrHeader_5Bytes_PE00.Length; headerCurrentIdx++)
+                        bool isMatch = true;
+                        for (int index = 0; index < peSignature.Length; index++)
                         {
-                            if (clrHeader_5Bytes_PE00[headerCurrentIdx] != byteCompleteMatch[headerCurrentIdx])
+                            if (peSignature[index] != window[index])
                             {
-                                b1 = false;
+                                isMatch = false;
                                 break;
                             }
                             else
@@ -49,7 +49,7 @@ namespace Selveno.Talraro.Cert.Utility
                             }
                         }
 
-                        if (b1)
+                        if (isMatch)
                         {
                             break;
                         }
@@ -57,10 +57,10 @@ namespace Selveno.Talraro.Cert.Utility
 
                     // The reader now sits just after the signature, and fields are read in file
                     // order; reordering these reads shifts every later field.
-                    var dataByteArray_2B_2B_4B_4B_4B_2B_2B = new
+                    var fileHeader = new
                     {
                         Machine = br.ReadBytes(2),
-                        Subsystem = br.ReadBytes(2),
+                        NumberOfSections = br.ReadBytes(2),
 
                         //
                         // Summary:
@@ -78,7 +78,7 @@ namespace Selveno.Talraro.Cert.Utility
 
                     // BitConverter uses the machine byte order, which matches the little-endian
                     // header on the usual Windows hardware; the field is unsigned.
-                    uint timeStamp = BitConverter.ToUInt32(dataByteArray_2B_2B_4B_4B_4B_2B_2B.TimeDateStamp, 0);
+                    uint timeStamp = BitConverter.ToUInt32(fileHeader.TimeDateStamp, 0);
 
                     var epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
@@ -87,18 +87,17 @@ namespace Selveno.Talraro.Cert.Utility
 
                     // The UTC kind set on the epoch makes ToLocalTime apply the local offset
                     // instead of treating the value as local.
-                    var localBuildDate = unixBuildDate.ToLocalTime();
-                    return localBuildDate;
+                    return unixBuildDate.ToLocalTime();
                 }
             }
         }
         public static bool IsAdmin()
         {
-            var identityForWindowsPrincipalClass = WindowsIdentity.GetCurrent();
+            var identity = WindowsIdentity.GetCurrent();
 
-            var windowsPrincipalObj = new WindowsPrincipal(identityForWindowsPrincipalClass);
+            var principal = new WindowsPrincipal(identity);
             // Under UAC, a non-elevated administrator token can report false here.
-            return windowsPrincipalObj.IsInRole(WindowsBuiltInRole.Administrator);
+            return principal.IsInRole(WindowsBuiltInRole.Administrator);
         }
 
 
