@@ -201,7 +201,7 @@ namespace Selveno.Talraro.Cert
 
         private static void WriteLog(String text, Line line, Int32 addline, OutMode messageMode)
         {
-            var a = new LogEntry
+            var entry = new LogEntry
             {
                 text = text,
                 line = line,
@@ -210,8 +210,8 @@ namespace Selveno.Talraro.Cert
 
             // A negative count is clamped because new String[addline + 1] throws OverflowException
             // once the size drops below zero.
-            if (a.addline < 0)
-                a.addline = 0;
+            if (entry.addline < 0)
+                entry.addline = 0;
 
             // Only unconditional messages are copied into SaveLog. Mode-filtered messages below
             // reach the writers but are never saved.
@@ -264,27 +264,27 @@ namespace Selveno.Talraro.Cert
             {
                 // Uses local time, formatted with TimestampFormat.
                 if (Timestamp)
-                    return DateTime.Now.ToString(TimestampFormat) + a.text;
+                    return DateTime.Now.ToString(TimestampFormat) + entry.text;
                 else
-                    return a.text;
+                    return entry.text;
             }
 
             String WriteBefore()
             {
                 String result;
-                switch (a.line)
+                switch (entry.line)
                 {
                     case Line.After:
                         // Joining N null strings yields N-1 separators. With addline 0 the array
                         // has 2 elements, giving one "\r\n" after the text. Write is used so no
                         // further newline is added.
-                        result = timestamp() + String.Join("\r\n", new String[a.addline + 2]);
+                        result = timestamp() + String.Join("\r\n", new String[entry.addline + 2]);
                         _logWriter.Write (result);
                         break;
                     case Line.Before:
                         // With addline 0 the array has 1 element, so nothing is prepended and this
                         // behaves like Line.Non. With addline 1, one blank "\r\n" comes first.
-                        result = String.Join("\r\n", new String[a.addline + 1]) + timestamp();
+                        result = String.Join("\r\n", new String[entry.addline + 1]) + timestamp();
                         _logWriter.WriteLine(result);
                         break;
                     default:
