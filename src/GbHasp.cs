@@ -4,13 +4,11 @@ using System.Text;
 
 namespace Selveno.Talraro.Cert
 {
-    using System.Text;
-
     /// <summary>
     /// GbHasp.dllのラッパークラス。
     /// DLLから返された結果はすべてByRef。
     /// </summary>
-    [Obsolete("認証変更に伴い、廃止となりました")]
+    [Obsolete(ExResources.OBSO10)]
     public sealed class GbHasp
     {
         /// <summary>
